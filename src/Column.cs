@@ -16,11 +16,11 @@ namespace com.aliyun.cloudservice.ots2 {
     private static readonly string[] _columnFieldNames = new string[] { "name", "value" };
     private static readonly uint[] _columnFieldTags = new uint[] { 10, 18 };
 
-    public const int NameFieldNumber = 1;
+    // Field 1, required.
     private bool hasName;
     private string name_ = "";
 
-    public const int ValueFieldNumber = 2;
+    // Field 2, optional.
     private bool hasValue;
     private global::com.aliyun.cloudservice.ots2.ColumnValue value_;
 
@@ -270,9 +270,6 @@ namespace com.aliyun.cloudservice.ots2 {
       }
 
 
-      public bool HasName {
-        get { return result.hasName; }
-      }
       public string Name {
         get { return result.Name; }
         set { SetName(value); }
@@ -285,9 +282,6 @@ namespace com.aliyun.cloudservice.ots2 {
         return this;
       }
 
-      public bool HasValue {
-        get { return result.hasValue; }
-      }
       public global::com.aliyun.cloudservice.ots2.ColumnValue Value {
         get { return result.Value; }
         set { SetValue(value); }

@@ -12,7 +12,7 @@ namespace com.aliyun.cloudservice.ots2 {
     private static readonly string[] _conditionFieldNames = new string[] { "column_condition" };
     private static readonly uint[] _conditionFieldTags = new uint[] { 10 };
 
-    public const int ColumnConditionFieldNumber = 1;
+    // Field 1, optional.
     private bool hasColumnCondition;
     private global::com.aliyun.cloudservice.ots2.ColumnCondition columnCondition_;
 
@@ -241,9 +241,6 @@ namespace com.aliyun.cloudservice.ots2 {
       }
 
 
-      public bool HasColumnCondition {
-        get { return result.hasColumnCondition; }
-      }
       public global::com.aliyun.cloudservice.ots2.ColumnCondition ColumnCondition {
         get { return result.ColumnCondition; }
         set { SetColumnCondition(value); }

@@ -20,9 +20,8 @@ namespace com.aliyun.cloudservice.ots2 {
     private static readonly string[] _rowInBatchGetRowResponseFieldNames = new string[] { "attribute_columns", "primary_key" };
     private static readonly uint[] _rowInBatchGetRowResponseFieldTags = new uint[] { 18, 10 };
 
-    public const int PrimaryKeyFieldNumber = 1;
+    // Fields 1 and 2, both repeated.
     private pbc::PopsicleList<global::com.aliyun.cloudservice.ots2.Column> primaryKey_ = new pbc::PopsicleList<global::com.aliyun.cloudservice.ots2.Column>();
-    public const int AttributeColumnsFieldNumber = 2;
     private pbc::PopsicleList<global::com.aliyun.cloudservice.ots2.Column> attributeColumns_ = new pbc::PopsicleList<global::com.aliyun.cloudservice.ots2.Column>();
     private int memoizedSerializedSize = -1;
 
@@ -51,18 +50,9 @@ namespace com.aliyun.cloudservice.ots2 {
     public scg::IList<global::com.aliyun.cloudservice.ots2.Column> PrimaryKeyList {
       get { return primaryKey_; }
     }
-    public int PrimaryKeyCount {
-      get { return primaryKey_.Count; }
-    }
-    public global::com.aliyun.cloudservice.ots2.Column GetPrimaryKey(int index) {
-      return primaryKey_[index];
-    }
 
     public scg::IList<global::com.aliyun.cloudservice.ots2.Column> AttributeColumnsList {
       get { return attributeColumns_; }
-    }
-    public int AttributeColumnsCount {
-      get { return attributeColumns_.Count; }
     }
     public global::com.aliyun.cloudservice.ots2.Column GetAttributeColumns(int index) {
       return attributeColumns_[index];

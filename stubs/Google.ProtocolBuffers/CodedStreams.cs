@@ -84,7 +84,7 @@ namespace Google.ProtocolBuffers {
 
     /// <summary>The nested message is read from its own bytes, so that it ends where they do.</summary>
     public void ReadMessage(IBuilder builder, ExtensionRegistry extensionRegistry) {
-      builder.MergeFrom(new CodedInputStream(new gp::CodedInputStream(Input.ReadBytes().ToByteArray())), extensionRegistry);
+      builder.MergeFrom(new CodedInputStream(Input.ReadBytes().CreateCodedInput()), extensionRegistry);
     }
 
     public void ReadMessageArray<T>(uint fieldTag, string fieldName, ICollection<T> list, T messageType,

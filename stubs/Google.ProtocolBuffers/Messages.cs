@@ -11,7 +11,6 @@ namespace Google.ProtocolBuffers {
   /// <summary>A message that can be written to a coded stream.</summary>
   public interface IMessage {
     MessageDescriptor DescriptorForType { get; }
-    bool IsInitialized { get; }
     int SerializedSize { get; }
     void WriteTo(ICodedOutputStream output);
     IBuilder CreateBuilderForType();
@@ -126,7 +125,7 @@ namespace Google.ProtocolBuffers {
       return MergeFrom(data, ExtensionRegistry.Empty);
     }
     public TBuilder MergeFrom(ByteString data, ExtensionRegistry extensionRegistry) {
-      return MergeFrom(data.ToByteArray(), extensionRegistry);
+      return MergeFrom(new CodedInputStream(data.Bytes.CreateCodedInput()), extensionRegistry);
     }
     public TBuilder MergeFrom(byte[] data) {
       return MergeFrom(data, ExtensionRegistry.Empty);
