@@ -88,8 +88,9 @@ namespace Google.ProtocolBuffers {
       return data;
     }
 
+    /// <summary>Wraps the array that ToByteArray has just made, which nothing else holds.</summary>
     public ByteString ToByteString() {
-      return ByteString.CopyFrom(ToByteArray());
+      return new ByteString(gp::UnsafeByteOperations.UnsafeWrap(ToByteArray()));
     }
 
     /// <summary>Writes the size as a varint, then the message: what ParseDelimitedFrom reads.</summary>
