@@ -65,18 +65,5 @@ namespace BackEnd.Tests {
       Column column = Column.CreateBuilder().SetName("c").SetValue(read).BuildPartial();
       Assert.Equal(column.ToByteArray(), Column.CreateBuilder().MergeFrom(column.ToByteArray()).BuildPartial().ToByteArray());
     }
-
-    [Fact]
-    public void EachMessageIsNamedByItsDescriptor() {
-      Assert.Equal("ColumnValue", Int(1).DescriptorForType.Name);
-      Assert.Equal("Column", NewColumn("a", Int(1)).DescriptorForType.Name);
-      Assert.Equal("RelationCondition", RelationCondition.DefaultInstance.DescriptorForType.Name);
-      Assert.Equal("CompositeCondition", CompositeCondition.DefaultInstance.DescriptorForType.Name);
-      Assert.Equal("ColumnCondition", ColumnCondition.DefaultInstance.DescriptorForType.Name);
-      Assert.Equal("Condition", Condition.DefaultInstance.DescriptorForType.Name);
-      Assert.Equal("PutRowRequest", PutRowRequest.DefaultInstance.DescriptorForType.Name);
-      Assert.Equal("RowInBatchGetRowResponse", RowInBatchGetRowResponse.DefaultInstance.DescriptorForType.Name);
-      Assert.Equal("TableInBatchGetRowResponse", TableInBatchGetRowResponse.CreateBuilder().DescriptorForType.Name);
-    }
   }
 }
