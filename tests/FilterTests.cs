@@ -92,6 +92,7 @@ namespace BackEnd.Tests {
       ColumnValue.Builder untyped = ColumnValue.CreateBuilder().SetVInt(5);
       Assert.Throws<InvalidOperationException>(() => untyped.Build());
       Assert.Throws<InvalidProtocolBufferException>(() => ColumnValue.ParseFrom(untyped.BuildPartial().ToByteArray()));
+      Assert.Throws<InvalidProtocolBufferException>(() => ColumnValue.ParseFrom(Int(5).ToByteArray()[..^1]));
 
       RelationCondition.Builder untypedValue = Relation("a", ComparatorType.CT_EQUAL, untyped.BuildPartial());
       Assert.Throws<InvalidOperationException>(() => untypedValue.Build());

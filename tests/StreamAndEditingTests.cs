@@ -61,6 +61,9 @@ namespace BackEnd.Tests {
       Assert.Throws<InvalidProtocolBufferException>(() => ColumnValue.ParseFrom(bytes));
       Assert.Equal(bytes, read.ToByteArray());
       Assert.Equal(new byte[] { 0x10, 0x05, 0x08, 0x63, 0x78, 0x01 }, read.ToBuilder().SetVInt(5).BuildPartial().ToByteArray());
+      // field 15 = 2 more, merged through a builder, leaves the message read as it was.
+      Assert.Equal(new byte[] { 0x08, 0x63, 0x78, 0x01, 0x78, 0x02 }, read.ToBuilder().MergeFrom(new byte[] { 0x78, 0x02 }).BuildPartial().ToByteArray());
+      Assert.Equal(bytes, read.ToByteArray());
 
       Column column = Column.CreateBuilder().SetName("c").SetValue(read).BuildPartial();
       Assert.Equal(column.ToByteArray(), Column.CreateBuilder().MergeFrom(column.ToByteArray()).BuildPartial().ToByteArray());

@@ -208,7 +208,7 @@ namespace Google.ProtocolBuffers {
     }
 
     public static Builder CreateBuilder(UnknownFieldSet original) {
-      return new Builder(gp::UnknownFieldSet.Clone(original.fields));
+      return new Builder(null).MergeFrom(original);
     }
 
     public int SerializedSize {
@@ -246,8 +246,19 @@ namespace Google.ProtocolBuffers {
         return this;
       }
 
+      /// <summary>
+      /// Reads other's fields back from their bytes: a clone of the set would share its fields, and
+      /// a later merge into them would change other too.
+      /// </summary>
       internal Builder MergeFrom(UnknownFieldSet other) {
-        fields = gp::UnknownFieldSet.MergeFrom(fields, gp::UnknownFieldSet.Clone(other.fields));
+        byte[] data = new byte[other.SerializedSize];
+        gp::CodedOutputStream output = new gp::CodedOutputStream(data);
+        other.WriteTo(new CodedOutputStream(output));
+        output.Flush();
+        gp::CodedInputStream input = new gp::CodedInputStream(data);
+        while (input.ReadTag() != 0) {
+          MergeFieldFrom(input);
+        }
         return this;
       }
 

@@ -126,19 +126,28 @@ namespace Google.ProtocolBuffers {
       return MergeFrom(data, ExtensionRegistry.Empty);
     }
     public TBuilder MergeFrom(ByteString data, ExtensionRegistry extensionRegistry) {
-      return MergeFrom(new CodedInputStream(data.Bytes.CreateCodedInput()), extensionRegistry);
+      return MergeFrom(data.Bytes.CreateCodedInput(), extensionRegistry);
     }
     public TBuilder MergeFrom(byte[] data) {
       return MergeFrom(data, ExtensionRegistry.Empty);
     }
     public TBuilder MergeFrom(byte[] data, ExtensionRegistry extensionRegistry) {
-      return MergeFrom(new CodedInputStream(new gp::CodedInputStream(data)), extensionRegistry);
+      return MergeFrom(new gp::CodedInputStream(data), extensionRegistry);
     }
     public TBuilder MergeFrom(Stream input) {
       return MergeFrom(input, ExtensionRegistry.Empty);
     }
     public TBuilder MergeFrom(Stream input, ExtensionRegistry extensionRegistry) {
-      return MergeFrom(new CodedInputStream(new gp::CodedInputStream(input, true)), extensionRegistry);
+      return MergeFrom(new gp::CodedInputStream(input, true), extensionRegistry);
+    }
+
+    /// <summary>Bytes that the wire format can't read, truncated ones among them, are a parse error.</summary>
+    private TBuilder MergeFrom(gp::CodedInputStream input, ExtensionRegistry extensionRegistry) {
+      try {
+        return MergeFrom(new CodedInputStream(input), extensionRegistry);
+      } catch (gp::InvalidProtocolBufferException e) {
+        throw new InvalidProtocolBufferException(e.Message);
+      }
     }
 
     public TBuilder MergeDelimitedFrom(Stream input) {
