@@ -208,7 +208,7 @@ namespace Google.ProtocolBuffers {
     }
 
     public static Builder CreateBuilder(UnknownFieldSet original) {
-      return new Builder(null).MergeFrom(original);
+      return new Builder().MergeFrom(original);
     }
 
     public int SerializedSize {
@@ -225,9 +225,7 @@ namespace Google.ProtocolBuffers {
     public sealed class Builder {
       private gp::UnknownFieldSet fields;
 
-      internal Builder(gp::UnknownFieldSet fields) {
-        this.fields = fields;
-      }
+      internal Builder() { }
 
       public Builder MergeVarintField(int number, ulong value) {
         byte[] field = new byte[gp::CodedOutputStream.ComputeTagSize(number) + gp::CodedOutputStream.ComputeUInt64Size(value)];
