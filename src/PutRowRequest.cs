@@ -173,34 +173,34 @@ namespace com.aliyun.cloudservice.ots2 {
         public static PutRowRequest ParseFrom(pb::ByteString data) {
             // BuildParsed fails if the parsed request is incomplete per IsInitialized, for example
             // when the table name or condition is missing.
-            return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+            return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         public static PutRowRequest ParseFrom(pb::ByteString data, pb::ExtensionRegistry extensionRegistry) {
-            return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+            return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
         }
         public static PutRowRequest ParseFrom(byte[] data) {
-            return ((Builder) CreateBuilder().MergeFrom(data)).BuildParsed();
+            return CreateBuilder().MergeFrom(data).BuildParsed();
         }
         public static PutRowRequest ParseFrom(byte[] data, pb::ExtensionRegistry extensionRegistry) {
-            return ((Builder) CreateBuilder().MergeFrom(data, extensionRegistry)).BuildParsed();
+            return CreateBuilder().MergeFrom(data, extensionRegistry).BuildParsed();
         }
         public static PutRowRequest ParseFrom(global::System.IO.Stream input) {
-            return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+            return CreateBuilder().MergeFrom(input).BuildParsed();
         }
         public static PutRowRequest ParseFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-            return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+            return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
         }
         public static PutRowRequest ParseDelimitedFrom(global::System.IO.Stream input) {
-            return ((Builder) CreateBuilder().MergeDelimitedFrom(input)).BuildParsed();
+            return CreateBuilder().MergeDelimitedFrom(input).BuildParsed();
         }
         public static PutRowRequest ParseDelimitedFrom(global::System.IO.Stream input, pb::ExtensionRegistry extensionRegistry) {
-            return ((Builder) CreateBuilder().MergeDelimitedFrom(input, extensionRegistry)).BuildParsed();
+            return CreateBuilder().MergeDelimitedFrom(input, extensionRegistry).BuildParsed();
         }
         public static PutRowRequest ParseFrom(pb::ICodedInputStream input) {
-            return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+            return CreateBuilder().MergeFrom(input).BuildParsed();
         }
         public static PutRowRequest ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
-            return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
+            return CreateBuilder().MergeFrom(input, extensionRegistry).BuildParsed();
         }
         /// <summary>
         /// Freezes both lists so a built message and the shared default instance can never be
