@@ -124,22 +124,22 @@ namespace com.aliyun.cloudservice.ots2 {
       if (hasType) {
         // field_names is indexed by sorted position, not by field number. So "type" is 0 and
         // "v_int" is 4.
-        output.WriteEnum(1, field_names[0], (int) Type, Type);
+        output.WriteEnum(TypeFieldNumber, field_names[0], (int) Type, Type);
       }
       if (hasVInt) {
-        output.WriteInt64(2, field_names[4], VInt);
+        output.WriteInt64(VIntFieldNumber, field_names[4], VInt);
       }
       if (hasVString) {
-        output.WriteString(3, field_names[5], VString);
+        output.WriteString(VStringFieldNumber, field_names[5], VString);
       }
       if (hasVBool) {
-        output.WriteBool(4, field_names[2], VBool);
+        output.WriteBool(VBoolFieldNumber, field_names[2], VBool);
       }
       if (hasVDouble) {
-        output.WriteDouble(5, field_names[3], VDouble);
+        output.WriteDouble(VDoubleFieldNumber, field_names[3], VDouble);
       }
       if (hasVBinary) {
-        output.WriteBytes(6, field_names[1], VBinary);
+        output.WriteBytes(VBinaryFieldNumber, field_names[1], VBinary);
       }
       UnknownFields.WriteTo(output);
     }
@@ -156,22 +156,22 @@ namespace com.aliyun.cloudservice.ots2 {
         
         size = 0;
         if (hasType) {
-          size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Type);
+          size += pb::CodedOutputStream.ComputeEnumSize(TypeFieldNumber, (int) Type);
         }
         if (hasVInt) {
-          size += pb::CodedOutputStream.ComputeInt64Size(2, VInt);
+          size += pb::CodedOutputStream.ComputeInt64Size(VIntFieldNumber, VInt);
         }
         if (hasVString) {
-          size += pb::CodedOutputStream.ComputeStringSize(3, VString);
+          size += pb::CodedOutputStream.ComputeStringSize(VStringFieldNumber, VString);
         }
         if (hasVBool) {
-          size += pb::CodedOutputStream.ComputeBoolSize(4, VBool);
+          size += pb::CodedOutputStream.ComputeBoolSize(VBoolFieldNumber, VBool);
         }
         if (hasVDouble) {
-          size += pb::CodedOutputStream.ComputeDoubleSize(5, VDouble);
+          size += pb::CodedOutputStream.ComputeDoubleSize(VDoubleFieldNumber, VDouble);
         }
         if (hasVBinary) {
-          size += pb::CodedOutputStream.ComputeBytesSize(6, VBinary);
+          size += pb::CodedOutputStream.ComputeBytesSize(VBinaryFieldNumber, VBinary);
         }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
@@ -399,7 +399,7 @@ namespace com.aliyun.cloudservice.ots2 {
                 if (unknownFields == null) {
                   unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
                 }
-                unknownFields.MergeVarintField(1, (ulong)(int)unknown);
+                unknownFields.MergeVarintField(TypeFieldNumber, (ulong)(int)unknown);
               }
               break;
             }

@@ -105,11 +105,11 @@ namespace com.aliyun.cloudservice.ots2 {
       int size = SerializedSize;
       string[] field_names = _compositeConditionFieldNames;
       if (hasCombinator) {
-        output.WriteEnum(1, field_names[0], (int) Combinator, Combinator);
+        output.WriteEnum(CombinatorFieldNumber, field_names[0], (int) Combinator, Combinator);
       }
       // An empty list writes no bytes at all for field 2.
       if (subConditions_.Count > 0) {
-        output.WriteMessageArray(2, field_names[1], subConditions_);
+        output.WriteMessageArray(SubConditionsFieldNumber, field_names[1], subConditions_);
       }
       UnknownFields.WriteTo(output);
     }
@@ -126,10 +126,10 @@ namespace com.aliyun.cloudservice.ots2 {
         
         size = 0;
         if (hasCombinator) {
-          size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Combinator);
+          size += pb::CodedOutputStream.ComputeEnumSize(CombinatorFieldNumber, (int) Combinator);
         }
         foreach (global::com.aliyun.cloudservice.ots2.ColumnCondition element in SubConditionsList) {
-          size += pb::CodedOutputStream.ComputeMessageSize(2, element);
+          size += pb::CodedOutputStream.ComputeMessageSize(SubConditionsFieldNumber, element);
         }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
@@ -361,7 +361,7 @@ namespace com.aliyun.cloudservice.ots2 {
                 if (unknownFields == null) {
                   unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
                 }
-                unknownFields.MergeVarintField(1, (ulong)(int)unknown);
+                unknownFields.MergeVarintField(CombinatorFieldNumber, (ulong)(int)unknown);
               }
               break;
             }
@@ -540,10 +540,10 @@ namespace com.aliyun.cloudservice.ots2 {
       if (hasType) {
         // Index 1 is "type" because the names array is sorted by name. Field 1 is still written
         // before field 2.
-        output.WriteEnum(1, field_names[1], (int) Type, Type);
+        output.WriteEnum(TypeFieldNumber, field_names[1], (int) Type, Type);
       }
       if (hasCondition) {
-        output.WriteBytes(2, field_names[0], Condition);
+        output.WriteBytes(ConditionFieldNumber, field_names[0], Condition);
       }
       UnknownFields.WriteTo(output);
     }
@@ -560,10 +560,10 @@ namespace com.aliyun.cloudservice.ots2 {
         
         size = 0;
         if (hasType) {
-          size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Type);
+          size += pb::CodedOutputStream.ComputeEnumSize(TypeFieldNumber, (int) Type);
         }
         if (hasCondition) {
-          size += pb::CodedOutputStream.ComputeBytesSize(2, Condition);
+          size += pb::CodedOutputStream.ComputeBytesSize(ConditionFieldNumber, Condition);
         }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
@@ -756,7 +756,7 @@ namespace com.aliyun.cloudservice.ots2 {
                 if (unknownFields == null) {
                   unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
                 }
-                unknownFields.MergeVarintField(1, (ulong)(int)unknown);
+                unknownFields.MergeVarintField(TypeFieldNumber, (ulong)(int)unknown);
               }
               break;
             }

@@ -130,18 +130,18 @@ namespace com.aliyun.cloudservice.ots2 {
             int size = SerializedSize;
             string[] field_names = _putRowRequestFieldNames;
             if (hasTableName) {
-                output.WriteString(1, field_names[3], TableName);
+                output.WriteString(TableNameFieldNumber, field_names[3], TableName);
             }
             if (hasCondition) {
-                output.WriteMessage(2, field_names[1], Condition);
+                output.WriteMessage(ConditionFieldNumber, field_names[1], Condition);
             }
             // Empty repeated fields are not written at all, and WriteTo writes fields in field
             // number order.
             if (primaryKey_.Count > 0) {
-                output.WriteMessageArray(3, field_names[2], primaryKey_);
+                output.WriteMessageArray(PrimaryKeyFieldNumber, field_names[2], primaryKey_);
             }
             if (attributeColumns_.Count > 0) {
-                output.WriteMessageArray(4, field_names[0], attributeColumns_);
+                output.WriteMessageArray(AttributeColumnsFieldNumber, field_names[0], attributeColumns_);
             }
             UnknownFields.WriteTo(output);
         }
@@ -154,16 +154,16 @@ namespace com.aliyun.cloudservice.ots2 {
                 
                 size = 0;
                 if (hasTableName) {
-                    size += pb::CodedOutputStream.ComputeStringSize(1, TableName);
+                    size += pb::CodedOutputStream.ComputeStringSize(TableNameFieldNumber, TableName);
                 }
                 if (hasCondition) {
-                    size += pb::CodedOutputStream.ComputeMessageSize(2, Condition);
+                    size += pb::CodedOutputStream.ComputeMessageSize(ConditionFieldNumber, Condition);
                 }
                 foreach (global::com.aliyun.cloudservice.ots2.Column element in PrimaryKeyList) {
-                    size += pb::CodedOutputStream.ComputeMessageSize(3, element);
+                    size += pb::CodedOutputStream.ComputeMessageSize(PrimaryKeyFieldNumber, element);
                 }
                 foreach (global::com.aliyun.cloudservice.ots2.Column element in AttributeColumnsList) {
-                    size += pb::CodedOutputStream.ComputeMessageSize(4, element);
+                    size += pb::CodedOutputStream.ComputeMessageSize(AttributeColumnsFieldNumber, element);
                 }
                 size += UnknownFields.SerializedSize;
                 memoizedSerializedSize = size;

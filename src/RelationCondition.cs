@@ -116,16 +116,16 @@ namespace com.aliyun.cloudservice.ots2 {
       if (hasComparator) {
         // Index 2 is "comparator" because the name array is sorted alphabetically, so indexes do
         // not follow field numbers.
-        output.WriteEnum(1, field_names[2], (int) Comparator, Comparator);
+        output.WriteEnum(ComparatorFieldNumber, field_names[2], (int) Comparator, Comparator);
       }
       if (hasColumnName) {
-        output.WriteString(2, field_names[0], ColumnName);
+        output.WriteString(ColumnNameFieldNumber, field_names[0], ColumnName);
       }
       if (hasColumnValue) {
-        output.WriteMessage(3, field_names[1], ColumnValue);
+        output.WriteMessage(ColumnValueFieldNumber, field_names[1], ColumnValue);
       }
       if (hasPassIfMissing) {
-        output.WriteBool(4, field_names[3], PassIfMissing);
+        output.WriteBool(PassIfMissingFieldNumber, field_names[3], PassIfMissing);
       }
       // Unknown fields go last so that data read from a newer schema is written back unchanged.
       UnknownFields.WriteTo(output);
@@ -138,16 +138,16 @@ namespace com.aliyun.cloudservice.ots2 {
         
         size = 0;
         if (hasComparator) {
-          size += pb::CodedOutputStream.ComputeEnumSize(1, (int) Comparator);
+          size += pb::CodedOutputStream.ComputeEnumSize(ComparatorFieldNumber, (int) Comparator);
         }
         if (hasColumnName) {
-          size += pb::CodedOutputStream.ComputeStringSize(2, ColumnName);
+          size += pb::CodedOutputStream.ComputeStringSize(ColumnNameFieldNumber, ColumnName);
         }
         if (hasColumnValue) {
-          size += pb::CodedOutputStream.ComputeMessageSize(3, ColumnValue);
+          size += pb::CodedOutputStream.ComputeMessageSize(ColumnValueFieldNumber, ColumnValue);
         }
         if (hasPassIfMissing) {
-          size += pb::CodedOutputStream.ComputeBoolSize(4, PassIfMissing);
+          size += pb::CodedOutputStream.ComputeBoolSize(PassIfMissingFieldNumber, PassIfMissing);
         }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
@@ -368,7 +368,7 @@ namespace com.aliyun.cloudservice.ots2 {
                 if (unknownFields == null) {
                   unknownFields = pb::UnknownFieldSet.CreateBuilder(this.UnknownFields);
                 }
-                unknownFields.MergeVarintField(1, (ulong)(int)unknown);
+                unknownFields.MergeVarintField(ComparatorFieldNumber, (ulong)(int)unknown);
               }
               break;
             }

@@ -88,12 +88,12 @@ namespace com.aliyun.cloudservice.ots2 {
       string[] field_names = _tableInBatchGetRowResponseFieldNames;
       if (hasTableName) {
         // Index 1 is "table_name", because the names are sorted by name and not by field number.
-        output.WriteString(1, field_names[1], TableName);
+        output.WriteString(TableNameFieldNumber, field_names[1], TableName);
       }
       // An empty rows list writes nothing, so it reads back the same as a message that never had
       // rows.
       if (rows_.Count > 0) {
-        output.WriteMessageArray(2, field_names[0], rows_);
+        output.WriteMessageArray(RowsFieldNumber, field_names[0], rows_);
       }
       UnknownFields.WriteTo(output);
     }
@@ -105,10 +105,10 @@ namespace com.aliyun.cloudservice.ots2 {
         
         size = 0;
         if (hasTableName) {
-          size += pb::CodedOutputStream.ComputeStringSize(1, TableName);
+          size += pb::CodedOutputStream.ComputeStringSize(TableNameFieldNumber, TableName);
         }
         foreach (global::com.aliyun.cloudservice.ots2.RowInBatchGetRowResponse element in RowsList) {
-          size += pb::CodedOutputStream.ComputeMessageSize(2, element);
+          size += pb::CodedOutputStream.ComputeMessageSize(RowsFieldNumber, element);
         }
         size += UnknownFields.SerializedSize;
         memoizedSerializedSize = size;
